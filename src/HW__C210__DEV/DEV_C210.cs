@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Brilator.HWDev.EntityType;
-using Brilator.HWDev.OperationInterfaces;
 using HWDev_DevLoadTools;
 
 namespace Brilator.FaceID

@@ -1,0 +1,18 @@
+namespace HWDev_DevLoadTools
+{
+    /// <summary>
+    /// 各设备类型共用的算法版本和命令分组
+    /// </summary>
+    public static class DeviceRelated
+    {
+        public static readonly string[] AlgorithmVersion = { "V1.0", "V2.0" };
+
+        public static readonly string[] BasicOperation = { "GetDeviceInfo", "SetDeviceTime", "UploadEmployee", "DownloadEmployee", "DownloadRecords" };
+
+        public static readonly string[] PictureOperation = { "ReceivePicture" };
+
+        public static readonly string[] CypherCommunication = { "SetCommPassword" };
+
+        public static readonly string[] AdvancedOperation = { "AdvancedCommand" };
+    }
+}
