@@ -1,3 +1,4 @@
+// Stand-in for the part of the HWDev framework that DEV_C210 uses; the real framework comes with the host.
 namespace HWDev_DevLoadTools
 {
     /// <summary>
